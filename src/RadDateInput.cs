@@ -1,0 +1,13 @@
+/*
+ * Marks the empty class with two Input skin entries, one null-named and one named Blue.
+ */
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Telerik.Web;
+using Telerik.Web.UI;
+namespace Hew.Web.UI.Skins
+{
+    [EmbeddedSkin("Input", (string)null, typeof(RadDateInput))]
+    [EmbeddedSkin("Input", "Blue", typeof(RadDateInput))]
+    public class RadDateInput { }
+}

@@ -1,0 +1,14 @@
+/*
+ * Marks the empty class with two Calendar skin entries, one named Blue and one null-named, for
+ * month-year pickers.
+ */
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using Telerik.Web;
+using Telerik.Web.UI;
+namespace Hew.Web.UI.Skins
+{
+    [EmbeddedSkin("Calendar", "Blue", typeof(RadMonthYearPicker))]
+    [EmbeddedSkin("Calendar", (string)null, typeof(RadMonthYearPicker))]
+    public class RadMonthYearPicker { }
+}
