@@ -8,7 +8,7 @@ using Telerik.Web;
 using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
-    [EmbeddedSkin("Ajax", (string)null, typeof(RadAjaxLoadingPanel))]
+    [EmbeddedSkin("Ajax", null, typeof(RadAjaxLoadingPanel))]
     [EmbeddedSkin("Ajax", "Blue", typeof(RadAjaxLoadingPanel))]
     public class RadAjaxLoadingPanel { }
 }

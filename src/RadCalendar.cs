@@ -8,6 +8,6 @@ using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
     [EmbeddedSkin("Calendar", "Blue", typeof(RadCalendar))]
-    [EmbeddedSkin("Calendar", (string)null, typeof(RadCalendar))]
+    [EmbeddedSkin("Calendar", null, typeof(RadCalendar))]
     public class RadCalendar { }
 }

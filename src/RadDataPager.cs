@@ -7,7 +7,7 @@ using Telerik.Web;
 using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
-    [EmbeddedSkin("DataPager", (string)null, typeof(RadDataPager))]
+    [EmbeddedSkin("DataPager", null, typeof(RadDataPager))]
     [EmbeddedSkin("DataPager", "Blue", typeof(RadDataPager))]
     public class RadDataPager { }
 }

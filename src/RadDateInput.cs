@@ -7,7 +7,7 @@ using Telerik.Web;
 using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
-    [EmbeddedSkin("Input", (string)null, typeof(RadDateInput))]
+    [EmbeddedSkin("Input", null, typeof(RadDateInput))]
     [EmbeddedSkin("Input", "Blue", typeof(RadDateInput))]
     public class RadDateInput { }
 }

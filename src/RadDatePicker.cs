@@ -8,6 +8,6 @@ using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
     [EmbeddedSkin("Calendar", "Blue", typeof(RadDatePicker))]
-    [EmbeddedSkin("Calendar", (string)null, typeof(RadDatePicker))]
+    [EmbeddedSkin("Calendar", null, typeof(RadDatePicker))]
     public class RadDatePicker { }
 }

@@ -8,7 +8,7 @@ using Telerik.Web;
 using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
-    [EmbeddedSkin("Calendar", (string)null, typeof(RadDateTimePicker))]
+    [EmbeddedSkin("Calendar", null, typeof(RadDateTimePicker))]
     [EmbeddedSkin("Calendar", "Blue", typeof(RadDateTimePicker))]
     public class RadDateTimePicker { }
 }

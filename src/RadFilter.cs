@@ -7,7 +7,7 @@ using Telerik.Web;
 using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
-    [EmbeddedSkin("Filter", (string)null, typeof(RadFilter))]
+    [EmbeddedSkin("Filter", null, typeof(RadFilter))]
     [EmbeddedSkin("Filter", "Blue", typeof(RadFilter))]
     public class RadFilter { }
 }

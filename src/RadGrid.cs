@@ -8,6 +8,6 @@ using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
     [EmbeddedSkin("Grid", "Blue", typeof(RadGrid))]
-    [EmbeddedSkin("Grid", (string)null, typeof(RadGrid))]
+    [EmbeddedSkin("Grid", null, typeof(RadGrid))]
     public class RadGrid { }
 }

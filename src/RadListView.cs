@@ -7,7 +7,7 @@ using Telerik.Web;
 using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
-    [EmbeddedSkin("ListView", (string)null, typeof(RadListView))]
+    [EmbeddedSkin("ListView", null, typeof(RadListView))]
     [EmbeddedSkin("ListView", "Blue", typeof(RadListView))]
     public class RadListView { }
 }

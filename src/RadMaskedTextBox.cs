@@ -7,7 +7,7 @@ using Telerik.Web;
 using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
-    [EmbeddedSkin("Input", (string)null, typeof(RadMaskedTextBox))]
+    [EmbeddedSkin("Input", null, typeof(RadMaskedTextBox))]
     [EmbeddedSkin("Input", "Blue", typeof(RadMaskedTextBox))]
     public class RadMaskedTextBox { }
 }

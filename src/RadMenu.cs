@@ -8,6 +8,6 @@ using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
     [EmbeddedSkin("Menu", "Blue", typeof(RadMenu))]
-    [EmbeddedSkin("Menu", (string)null, typeof(RadMenu))]
+    [EmbeddedSkin("Menu", null, typeof(RadMenu))]
     public class RadMenu { }
 }

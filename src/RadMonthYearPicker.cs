@@ -9,6 +9,6 @@ using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
     [EmbeddedSkin("Calendar", "Blue", typeof(RadMonthYearPicker))]
-    [EmbeddedSkin("Calendar", (string)null, typeof(RadMonthYearPicker))]
+    [EmbeddedSkin("Calendar", null, typeof(RadMonthYearPicker))]
     public class RadMonthYearPicker { }
 }

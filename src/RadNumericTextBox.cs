@@ -8,6 +8,6 @@ using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
     [EmbeddedSkin("Input", "Blue", typeof(RadNumericTextBox))]
-    [EmbeddedSkin("Input", (string)null, typeof(RadNumericTextBox))]
+    [EmbeddedSkin("Input", null, typeof(RadNumericTextBox))]
     public class RadNumericTextBox { }
 }

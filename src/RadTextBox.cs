@@ -8,6 +8,6 @@ using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
     [EmbeddedSkin("Input", "Blue", typeof(RadTextBox))]
-    [EmbeddedSkin("Input", (string)null, typeof(RadTextBox))]
+    [EmbeddedSkin("Input", null, typeof(RadTextBox))]
     public class RadTextBox { }
 }

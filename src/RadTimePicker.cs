@@ -7,7 +7,7 @@ using Telerik.Web;
 using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
-    [EmbeddedSkin("Calendar", (string)null, typeof(RadTimePicker))]
+    [EmbeddedSkin("Calendar", null, typeof(RadTimePicker))]
     [EmbeddedSkin("Calendar", "Blue", typeof(RadTimePicker))]
     public class RadTimePicker { }
 }

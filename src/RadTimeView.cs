@@ -7,7 +7,7 @@ using Telerik.Web;
 using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
-    [EmbeddedSkin("Calendar", (string)null, typeof(RadTimeView))]
+    [EmbeddedSkin("Calendar", null, typeof(RadTimeView))]
     [EmbeddedSkin("Calendar", "Blue", typeof(RadTimeView))]
     public class RadTimeView { }
 }

@@ -7,7 +7,7 @@ using Telerik.Web;
 using Telerik.Web.UI;
 namespace Hew.Web.UI.Skins
 {
-    [EmbeddedSkin("TreeList", (string)null, typeof(RadTreeList))]
+    [EmbeddedSkin("TreeList", null, typeof(RadTreeList))]
     [EmbeddedSkin("TreeList", "Blue", typeof(RadTreeList))]
     public class RadTreeList { }
 }
