@@ -1,5 +1,4 @@
 using System.Web;
-using Telerik.Web.UI.Skins;
 
 namespace Telerik.Web.UI.Skins
 {
